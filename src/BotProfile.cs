@@ -737,9 +737,9 @@ namespace WindowsFormsApplication1
             // The value is split into whole and tenths parts so the decimal point is written
             // literally as ".". Formatting the double directly would use the current culture's
             // separator, which can be a comma. Example: 2.5 -> 25 -> remainder 5 -> (25 - 5) / 10
-            // = 2 -> "2.5". This only works because nudreakt has one decimal place and steps of
-            // 0.1.
-            double num11 = num9 * 10.0;
+            // = 2 -> "2.5". The tenths are rounded as nudreakt shows them with its one decimal
+            // place, because its Value can hold more digits than it shows.
+            double num11 = Math.Round(num9 * 10.0, MidpointRounding.AwayFromZero);
             num9 = num11 % 10.0;
             num11 -= num9;
             num11 /= 10.0;
@@ -748,9 +748,9 @@ namespace WindowsFormsApplication1
             // remainder is 0.
             writer.Write(num11 + "." + num9 + "\n");
             writer.Write("  AttackDelay = ");
-            // This is the same whole/tenths split as ReactionTime, and it relies on nudad also
-            // having one decimal place. Example: 0.7 -> 7 -> remainder 7 -> 0 -> "0.7".
-            double num12 = num10 * 10.0;
+            // This is the same whole/tenths split as ReactionTime, rounded to the one decimal
+            // place that nudad shows. Example: 0.7 -> 7 -> remainder 7 -> 0 -> "0.7".
+            double num12 = Math.Round(num10 * 10.0, MidpointRounding.AwayFromZero);
             num10 = num12 % 10.0;
             num12 -= num10;
             num12 /= 10.0;

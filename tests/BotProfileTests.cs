@@ -99,6 +99,22 @@ namespace WindowsFormsApplication1
         }
 
         [Fact]
+        public void TenthsAreWrittenAsTheBoxesShowThem()
+        {
+            string[] shown = null;
+            this.Run(form =>
+            {
+                Find<NumericUpDown>(form, "nudreakt").Value = 0.75m;
+                Find<NumericUpDown>(form, "nudad").Value = 1.25m;
+                shown = new[] { Find<NumericUpDown>(form, "nudreakt").Text, Find<NumericUpDown>(form, "nudad").Text };
+                Find<Button>(form, "BtStart").PerformClick();
+            }, "OK");
+            Assert.Equal(new[] { "0.8", "1.3" }, shown);
+            string[] lines = File.ReadAllLines("BotProfile.db").Where(line => line.Contains("Time =") || line.Contains("Delay =")).ToArray();
+            Assert.Equal(new[] { "  ReactionTime = 0.8", "  AttackDelay = 1.3" }, lines);
+        }
+
+        [Fact]
         public void SuffixChoicePutsTheSharedTextAfterEachName()
         {
             this.Run(form =>
