@@ -191,21 +191,16 @@ namespace WindowsFormsApplication1
             string text5 = this.tbbot3.Text;
             string text6 = this.tbbot4.Text;
             string text7 = this.tbbot5.Text;
-            decimal num = this.nudSkill.Value;
-            decimal num2 = this.nudaggro.Value;
-            decimal num3 = this.nudreakt.Value;
-            decimal num4 = this.nudad.Value;
-            decimal num5 = this.nudteam.Value;
             // Skill, Aggression and Teamplay are written as integers. The designer gives their
             // controls no DecimalPlaces, so the conversion only drops a fractional part that the
             // control does not show.
-            short num6 = Convert.ToInt16(num);
-            short num7 = Convert.ToInt16(num2);
-            short num8 = Convert.ToInt16(num5);
+            short num6 = Convert.ToInt16(this.nudSkill.Value);
+            short num7 = Convert.ToInt16(this.nudaggro.Value);
+            short num8 = Convert.ToInt16(this.nudteam.Value);
             // These two stay fractional because nudreakt and nudad allow tenths (see the split
             // further down).
-            double num9 = Convert.ToDouble(num3);
-            double num10 = Convert.ToDouble(num4);
+            double num9 = Convert.ToDouble(this.nudreakt.Value);
+            double num10 = Convert.ToDouble(this.nudad.Value);
             // The file name is relative, so it resolves against the process's current working
             // directory, not the executable's folder. The existence check and CreateText below
             // must use the same name, or the overwrite prompt guards a different file than the one
@@ -223,7 +218,7 @@ namespace WindowsFormsApplication1
             }
             // CreateText replaces any existing content. Every later Write appends to this one
             // stream, so the block order below is the order in the file.
-            StreamWriter writer = System.IO.File.CreateText("BotProfile.db");
+            StreamWriter writer = File.CreateText("BotProfile.db");
             writer.Write("//----------------------------------------------------------------------------\n");
             writer.Write("//BotProfile.db\n");
             writer.Write("//Diese Datei wurde vom BotProfileMaker by EvteTor erstellt\n");
