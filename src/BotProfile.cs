@@ -184,23 +184,23 @@ namespace WindowsFormsApplication1
         {
             // The same box is read twice. Its text serves as a prefix when rbPrefix is checked and
             // as a suffix when rbAfter is checked.
-            string text1 = this.tbprefix.Text;
-            string text2 = this.tbprefix.Text;
-            string text3 = this.tbbot1.Text;
-            string text4 = this.tbbot2.Text;
-            string text5 = this.tbbot3.Text;
-            string text6 = this.tbbot4.Text;
-            string text7 = this.tbbot5.Text;
+            string prefix = this.tbprefix.Text;
+            string suffix = this.tbprefix.Text;
+            string name1 = this.tbbot1.Text;
+            string name2 = this.tbbot2.Text;
+            string name3 = this.tbbot3.Text;
+            string name4 = this.tbbot4.Text;
+            string name5 = this.tbbot5.Text;
             // Skill, Aggression and Teamplay are written as integers. The designer gives their
             // controls no DecimalPlaces, so the conversion only drops a fractional part that the
             // control does not show.
-            short num6 = Convert.ToInt16(this.nudSkill.Value);
-            short num7 = Convert.ToInt16(this.nudaggro.Value);
-            short num8 = Convert.ToInt16(this.nudteam.Value);
+            short skill = Convert.ToInt16(this.nudSkill.Value);
+            short aggression = Convert.ToInt16(this.nudaggro.Value);
+            short teamplay = Convert.ToInt16(this.nudteam.Value);
             // These two stay fractional because nudreakt and nudad allow tenths (see the split
             // further down).
-            double num9 = Convert.ToDouble(this.nudreakt.Value);
-            double num10 = Convert.ToDouble(this.nudad.Value);
+            double reactionTime = Convert.ToDouble(this.nudreakt.Value);
+            double attackDelay = Convert.ToDouble(this.nudad.Value);
             // The file name is relative, so it resolves against the process's current working
             // directory, not the executable's folder. The existence check and CreateText below
             // must use the same name, or the overwrite prompt guards a different file than the one
@@ -726,31 +726,31 @@ namespace WindowsFormsApplication1
             // The names UserControl and Bot1 to Bot5 must match the "UserControl+BotN" references
             // further down. If one of them is renamed, the other must be renamed to match.
             writer.Write("Template UserControl\n");
-            writer.Write("  Skill = " + num6 + "\n");
-            writer.Write("  Aggression = " + num7 + "\n");
+            writer.Write("  Skill = " + skill + "\n");
+            writer.Write("  Aggression = " + aggression + "\n");
             writer.Write("  ReactionTime = ");
             // The value is split into whole and tenths parts so the decimal point is written
             // literally as ".". Formatting the double directly would use the current culture's
             // separator, which can be a comma. Example: 2.5 -> 25 -> remainder 5 -> (25 - 5) / 10
             // = 2 -> "2.5". The tenths are rounded as nudreakt shows them with its one decimal
             // place, because its Value can hold more digits than it shows.
-            double num11 = Math.Round(num9 * 10.0, MidpointRounding.AwayFromZero);
-            num9 = num11 % 10.0;
-            num11 -= num9;
-            num11 /= 10.0;
+            double reactionWhole = Math.Round(reactionTime * 10.0, MidpointRounding.AwayFromZero);
+            double reactionTenths = reactionWhole % 10.0;
+            reactionWhole -= reactionTenths;
+            reactionWhole /= 10.0;
             // Both parts are whole numbers at this point, so neither string contains a
             // culture-dependent separator. A value of 3.0 is written as "3.0" because the
             // remainder is 0.
-            writer.Write(num11 + "." + num9 + "\n");
+            writer.Write(reactionWhole + "." + reactionTenths + "\n");
             writer.Write("  AttackDelay = ");
             // This is the same whole/tenths split as ReactionTime, rounded to the one decimal
             // place that nudad shows. Example: 0.7 -> 7 -> remainder 7 -> 0 -> "0.7".
-            double num12 = Math.Round(num10 * 10.0, MidpointRounding.AwayFromZero);
-            num10 = num12 % 10.0;
-            num12 -= num10;
-            num12 /= 10.0;
-            writer.Write(num12 + "." + num10 + "\n");
-            writer.Write("  Teamplay = " + num8 + "\n");
+            double delayWhole = Math.Round(attackDelay * 10.0, MidpointRounding.AwayFromZero);
+            double delayTenths = delayWhole % 10.0;
+            delayWhole -= delayTenths;
+            delayWhole /= 10.0;
+            writer.Write(delayWhole + "." + delayTenths + "\n");
+            writer.Write("  Teamplay = " + teamplay + "\n");
             // Cost and Difficulty are fixed here and cannot be set in the form.
             writer.Write("  Cost = 1\n");
             writer.Write("  Difficulty = EASY+NORMAL+HARD+EXPERT\n");
@@ -763,11 +763,11 @@ namespace WindowsFormsApplication1
             {
                 // The name is placed inside double quotes unchanged. A quote typed into a name or
                 // into the shared text ends up inside the quoted string as well.
-                writer.Write("UserControl+Bot1 \"" + text1 + text3 + "\"\n");
+                writer.Write("UserControl+Bot1 \"" + prefix + name1 + "\"\n");
             }
             if (this.rbAfter.Checked)
             {
-                writer.Write("UserControl+Bot1 \"" + text3 + text2 + "\"\n");
+                writer.Write("UserControl+Bot1 \"" + name1 + suffix + "\"\n");
             }
             writer.Write("  Skin = 0\n");
             // Each bot gets a different VoicePitch, rising from 90 to 110 in steps of 5, so the
@@ -776,44 +776,44 @@ namespace WindowsFormsApplication1
             writer.Write("End\n\n");
             if (this.rbPrefix.Checked)
             {
-                writer.Write("UserControl+Bot2 \"" + text1 + text4 + "\"\n");
+                writer.Write("UserControl+Bot2 \"" + prefix + name2 + "\"\n");
             }
             if (this.rbAfter.Checked)
             {
-                writer.Write("UserControl+Bot2 \"" + text4 + text2 + "\"\n");
+                writer.Write("UserControl+Bot2 \"" + name2 + suffix + "\"\n");
             }
             writer.Write("  Skin = 0\n");
             writer.Write("  VoicePitch = 95\n");
             writer.Write("End\n\n");
             if (this.rbPrefix.Checked)
             {
-                writer.Write("UserControl+Bot3 \"" + text1 + text5 + "\"\n");
+                writer.Write("UserControl+Bot3 \"" + prefix + name3 + "\"\n");
             }
             if (this.rbAfter.Checked)
             {
-                writer.Write("UserControl+Bot3 \"" + text5 + text2 + "\"\n");
+                writer.Write("UserControl+Bot3 \"" + name3 + suffix + "\"\n");
             }
             writer.Write("  Skin = 0\n");
             writer.Write("  VoicePitch = 100\n");
             writer.Write("End\n\n");
             if (this.rbPrefix.Checked)
             {
-                writer.Write("UserControl+Bot4 \"" + text1 + text6 + "\"\n");
+                writer.Write("UserControl+Bot4 \"" + prefix + name4 + "\"\n");
             }
             if (this.rbAfter.Checked)
             {
-                writer.Write("UserControl+Bot4 \"" + text6 + text2 + "\"\n");
+                writer.Write("UserControl+Bot4 \"" + name4 + suffix + "\"\n");
             }
             writer.Write("  Skin = 0\n");
             writer.Write("  VoicePitch = 105\n");
             writer.Write("End\n\n");
             if (this.rbPrefix.Checked)
             {
-                writer.Write("UserControl+Bot5 \"" + text1 + text7 + "\"\n");
+                writer.Write("UserControl+Bot5 \"" + prefix + name5 + "\"\n");
             }
             if (this.rbAfter.Checked)
             {
-                writer.Write("UserControl+Bot5 \"" + text7 + text2 + "\"\n");
+                writer.Write("UserControl+Bot5 \"" + name5 + suffix + "\"\n");
             }
             writer.Write("  Skin = 0\n");
             writer.Write("  VoicePitch = 110\n");
